@@ -1,7 +1,6 @@
 // Stand-in for the host runtime (the screen framework that loads screen hook classes). It is not
 // that runtime: it declares only the types that src/smnmodreallocmain.cs names, with only the
 // members that are called, plus an in-memory session manager for the example and the tests.
-using System;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -10,7 +10,6 @@ using System.Web.SessionState;
 using System.Xml;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
-using smnmodrealloc_;
 using Xunit;
 
 namespace smnmodrealloc_.Tests
