@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml;
-using System.Xml.Serialization;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using System.Web;
-using System.Net.Mail;
-using System.Web.SessionState;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 
